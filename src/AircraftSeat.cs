@@ -1,0 +1,9 @@
+using UnityEngine;
+
+namespace PrineRen
+{
+    public class AircraftSeat : MonoBehaviour
+    {
+        public bool isplayerrotated = false;
+    }
+}

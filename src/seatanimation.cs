@@ -1,0 +1,9 @@
+using UnityEngine;
+
+namespace PrineRen
+{
+    public class seatanimation : MonoBehaviour
+    {
+        public bool is_seated = false;
+    }
+}
