@@ -7,6 +7,7 @@ namespace PrineRen
     public class seatdetect : MonoBehaviour
     {
         public AircraftSeat seat;
+        bool wasrotated;
         public bool isHead = false;
 
         public seatanimation sa = null;
@@ -31,7 +32,7 @@ namespace PrineRen
             }
             // Leaving the rotated state forgets the head, so a later seating needs a fresh trigger
             // entry; OnTriggerExit is not handled.
-            if (!seat.isplayerrotated)
+            if (!seat.isplayerrotated && wasrotated)
             {
                 isHead = false;
 
@@ -42,6 +43,7 @@ namespace PrineRen
                 head = null;
                 sa = null;
             }
+            wasrotated = seat.isplayerrotated;
         }
     }
 }
