@@ -1,6 +1,5 @@
 using BepInEx;
 using UnityEngine;
-using PrineRen;
 
 namespace PrineRen
 {
